@@ -19,7 +19,7 @@ namespace ScreenTest
             System.Threading.Thread.Sleep(800);
             Console.WriteLine("Skipped loading symbols. Module is optimized and the debugger option 'Just My Code' is enabled.'ScreenTest.exe'(CLR v4.0.30319: DefaultDomain):");
             System.Threading.Thread.Sleep(800);
-            Console.WriteLine("Loaded 'C:\\Users\\DevUser\\Screen\\Transfer\bin\\Debug\\ScreenTest.exe");
+            Console.WriteLine("Loaded 'C:\\Users\\DevUser\\Screen\\Transfer\\bin\\Debug\\ScreenTest.exe");
             System.Threading.Thread.Sleep(800);
             Console.WriteLine("Symbols loaded.The program '[25308] BankTxfr.exe' has exited with code 0(0x0)");
             System.Threading.Thread.Sleep(800);
